@@ -42,7 +42,6 @@ namespace RuleDataAchieve.OAPublicWork
         /// <returns></returns>
         public DbParamters SQLParamters(DbParamtersEnum Type)
         {
-            StringBuilder sb = new StringBuilder("");
             DbParamters dp = new DbParamters();
             string AnonymousSQLEx = ""; //无name匿名参数查询的类属性, 因为对应的存储这名无法替换
             switch (Type)
@@ -86,7 +85,7 @@ namespace RuleDataAchieve.OAPublicWork
             StringBuilder sb = new StringBuilder("");
             if (mItem.SQLEx != null)
             {
-                sb.Append(mItem.SQLEx.ToString());
+                sb.Append(mItem.SQLEx);
             }
             return sb.ToString();
         }
